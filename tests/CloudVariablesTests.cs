@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using CloudOnce;
 using Xunit;
 
 namespace CloudOnce.Tests
