@@ -1,4 +1,3 @@
-using CloudOnce;
 using UnityEngine;
 
 namespace CloudOnce
